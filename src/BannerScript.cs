@@ -13,6 +13,10 @@ public class BannerScript : MonoBehaviour {
 		ad.showBannerRelative(AdSize.SmartBanner, AdPosition.TOP_CENTER, 0);
 	}
 	
+	void OnDestroy () {
+		Admob.Instance().bannerEventHandler -= onBannerEvent;
+	}
+	
 	// Update is called once per frame
 	void Update () {
 	

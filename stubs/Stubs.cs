@@ -1,4 +1,4 @@
-// Stand-ins for the Unity engine, the AdMob plugin and the Chartboost SDK.
+// Stand-ins for Unity, the AdMob plugin and the Chartboost SDK.
 namespace UnityEngine {
 	public class MonoBehaviour {}
 	public static class Debug {
